@@ -19,7 +19,7 @@ namespace FENRETOR
 
         private void tvScreens_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            pnScreen.Controls.Clear();
+            while (pnScreen.Controls.Count > 0) pnScreen.Controls[0].Dispose();
             switch (e.Node.Index)
             {
                 case 0: pnScreen.Controls.Add(new ucDTMFSystem(this)); break;
