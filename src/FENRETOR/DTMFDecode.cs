@@ -240,11 +240,14 @@ namespace FENRETOR
             this.cbAlertTone1.FormattingEnabled = true;
             this.cbAlertTone1.Items.AddRange(new object[] {
                 "None",
-                "Kill",
-                "Stun",
-                "Inquire",
-                "Unstun",
-                "Unkill"});
+                "Alert Tone 1",
+                "Alert Tone 2",
+                "Alert Tone 3",
+                "Alert Tone 4",
+                "Alert Tone 5",
+                "Alert Tone 6",
+                "Alert Tone 7",
+                "Alert Tone 8"});
             this.cbAlertTone1.Location = new System.Drawing.Point(483, 91);
             this.cbAlertTone1.Name = "cbAlertTone1";
             this.cbAlertTone1.Size = new System.Drawing.Size(73, 21);

@@ -35,11 +35,12 @@ namespace FENRETOR.Tests
         public void SequentialReadFindsTheSectionAndReturnsTheLineFromItsStar()
         {
             string file = Path.GetTempFileName();
-            File.WriteAllLines(file, new[] { "[DTMF System 1]", "Key Up Encode *123", "[DTMF System 2]", "Key Up Encode *456" });
+            File.WriteAllLines(file, new[] { "[DTMF System 1]", "Key Up Encode *123", "[DTMF System 2]", "Key Up Encode *456", "Key Down Encode 789" });
             IniFile ini = new IniFile(file);
             ini.IniOpenFile();
             Assert.True(ini.IniFindSection("DTMF System 2"));
             Assert.Equal("*456", ini.IniReadValue("Key Up Encode"));
+            Assert.Equal("", ini.IniReadValue("Key Down Encode"));
             ini.IniCloseFile();
             ini.IniOpenFile();
             Assert.False(ini.IniFindSection("DTMF System 9"));

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,6 +32,18 @@ namespace FENRETOR.Tests
                 Assert.Equal(tabs, tc.TabCount);
                 tc.SelectedIndex = tabs - 1;
                 Assert.Equal(alias + " " + tabs, form.tbAlias.Text);
+            }
+        }
+
+        [Fact]
+        public void DTMFDecodeAlertToneOffersNoneAndAlertTones1To8()
+        {
+            using (mainForm form = new mainForm())
+            {
+                form.Show();
+                Choose(form, 1);
+                ComboBox cb = (ComboBox)form.Controls.Find("cbAlertTone1", true)[0];
+                Assert.Equal(new[] { "None", "Alert Tone 1", "Alert Tone 2", "Alert Tone 3", "Alert Tone 4", "Alert Tone 5", "Alert Tone 6", "Alert Tone 7", "Alert Tone 8" }, cb.Items.Cast<string>());
             }
         }
 

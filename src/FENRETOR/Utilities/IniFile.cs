@@ -78,7 +78,7 @@ namespace INI
                 if (i != -1)
                 {                    
                     i = sTemp.IndexOf('*');
-                    sTemp = sTemp.Substring(i);                    
+                    sTemp = i == -1 ? "" : sTemp.Substring(i);                    
                     break;
                 }
             }
