@@ -10,7 +10,7 @@ namespace FENRETOR
 
         private System.ComponentModel.IContainer components;
         private TabControl tcDTMFDecode;
-        private TabPage tabControl;
+        private TabPage tabPage1;
         private TabPage tabPage2;
         private TabPage tabPage3;
         private TabPage tabPage4;
@@ -82,7 +82,7 @@ namespace FENRETOR
         {
             this.components = new System.ComponentModel.Container();
             this.tcDTMFDecode = new TabControl();
-            this.tabControl = new TabPage();
+            this.tabPage1 = new TabPage();
             this.ncSpare1 = new NumericUpDown();
             this.lbSpare1 = new Label();
             this.ncAutoRecordTime1 = new NumericUpDown();
@@ -123,7 +123,7 @@ namespace FENRETOR
             this.btOK1 = new Button();
             CheckBox cbDecodeLED1 = new CheckBox();
             this.tcDTMFDecode.SuspendLayout();
-            this.tabControl.SuspendLayout();
+            this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ncSpare1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ncAutoRecordTime1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ncACKDelayTime1)).BeginInit();
@@ -142,7 +142,7 @@ namespace FENRETOR
             // 
             // tcDTMFDecode
             // 
-            this.tcDTMFDecode.Controls.Add(this.tabControl);
+            this.tcDTMFDecode.Controls.Add(this.tabPage1);
             this.tcDTMFDecode.Controls.Add(this.tabPage2);
             this.tcDTMFDecode.Controls.Add(this.tabPage3);
             this.tcDTMFDecode.Controls.Add(this.tabPage4);
@@ -165,35 +165,35 @@ namespace FENRETOR
             this.tcDTMFDecode.TabIndex = 0;
             this.tcDTMFDecode.SelectedIndexChanged += new EventHandler(this.tcDTMFDecode_SelectedIndexChanged);
             // 
-            // tabControl
+            // tabPage1
             // 
-            this.tabControl.Controls.Add(this.ncSpare1);
-            this.tabControl.Controls.Add(this.lbSpare1);
-            this.tabControl.Controls.Add(this.ncAutoRecordTime1);
-            this.tabControl.Controls.Add(this.lbAutoRecordTime1);
-            this.tabControl.Controls.Add(this.cbAlertTone1);
-            this.tabControl.Controls.Add(this.lbAlertTone1);
-            this.tabControl.Controls.Add(this.cbResponseType1);
-            this.tabControl.Controls.Add(this.lbResponseType1);
-            this.tabControl.Controls.Add(this.cbSpare1);
-            this.tabControl.Controls.Add(this.cbClearToRespond1);
-            this.tabControl.Controls.Add(this.cbAudioRecord1);
-            this.tabControl.Controls.Add(cbDecodeLED1);
-            this.tabControl.Controls.Add(this.ncACKDelayTime1);
-            this.tabControl.Controls.Add(this.lbACKDelayTime1);
-            this.tabControl.Controls.Add(this.cbTranspond1);
-            this.tabControl.Controls.Add(this.lbTranspond1);
-            this.tabControl.Controls.Add(this.tbDTMFID1);
-            this.tabControl.Controls.Add(this.lbDTMFID1);
-            this.tabControl.Controls.Add(this.cbDecodeType1);
-            this.tabControl.Controls.Add(this.lbDecodeType1);
-            this.tabControl.Location = new System.Drawing.Point(4, 22);
-            this.tabControl.Name = "tabControl";
-            this.tabControl.Padding = new Padding(3);
-            this.tabControl.Size = new System.Drawing.Size(667, 380);
-            this.tabControl.TabIndex = 0;
-            this.tabControl.Text = "1";
-            this.tabControl.UseVisualStyleBackColor = true;
+            this.tabPage1.Controls.Add(this.ncSpare1);
+            this.tabPage1.Controls.Add(this.lbSpare1);
+            this.tabPage1.Controls.Add(this.ncAutoRecordTime1);
+            this.tabPage1.Controls.Add(this.lbAutoRecordTime1);
+            this.tabPage1.Controls.Add(this.cbAlertTone1);
+            this.tabPage1.Controls.Add(this.lbAlertTone1);
+            this.tabPage1.Controls.Add(this.cbResponseType1);
+            this.tabPage1.Controls.Add(this.lbResponseType1);
+            this.tabPage1.Controls.Add(this.cbSpare1);
+            this.tabPage1.Controls.Add(this.cbClearToRespond1);
+            this.tabPage1.Controls.Add(this.cbAudioRecord1);
+            this.tabPage1.Controls.Add(cbDecodeLED1);
+            this.tabPage1.Controls.Add(this.ncACKDelayTime1);
+            this.tabPage1.Controls.Add(this.lbACKDelayTime1);
+            this.tabPage1.Controls.Add(this.cbTranspond1);
+            this.tabPage1.Controls.Add(this.lbTranspond1);
+            this.tabPage1.Controls.Add(this.tbDTMFID1);
+            this.tabPage1.Controls.Add(this.lbDTMFID1);
+            this.tabPage1.Controls.Add(this.cbDecodeType1);
+            this.tabPage1.Controls.Add(this.lbDecodeType1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(667, 380);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "1";
+            this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // ncSpare1
             // 
@@ -600,8 +600,8 @@ namespace FENRETOR
             this.Name = "ucDTMFDecode";
             this.Size = new System.Drawing.Size(685, 440);
             this.tcDTMFDecode.ResumeLayout(false);
-            this.tabControl.ResumeLayout(false);
-            this.tabControl.PerformLayout();
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ncSpare1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ncAutoRecordTime1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ncACKDelayTime1)).EndInit();
