@@ -23,7 +23,7 @@ namespace FENRETOR
             this.btPrint1 = new System.Windows.Forms.Button();
             this.btCancel1 = new System.Windows.Forms.Button();
             this.btOK1 = new System.Windows.Forms.Button();
-            this.cbTwoToneDisplay1 = new System.Windows.Forms.CheckBox();
+            this.cbFiveToneDisplay1 = new System.Windows.Forms.CheckBox();
             this.cbBeep1 = new System.Windows.Forms.CheckBox();
             this.cbSideTone1 = new System.Windows.Forms.CheckBox();
             this.gbLevelAdjustment1 = new System.Windows.Forms.GroupBox();
@@ -108,7 +108,7 @@ namespace FENRETOR
             this.tabPage1.Controls.Add(this.btPrint1);
             this.tabPage1.Controls.Add(this.btCancel1);
             this.tabPage1.Controls.Add(this.btOK1);
-            this.tabPage1.Controls.Add(this.cbTwoToneDisplay1);
+            this.tabPage1.Controls.Add(this.cbFiveToneDisplay1);
             this.tabPage1.Controls.Add(this.cbBeep1);
             this.tabPage1.Controls.Add(this.cbSideTone1);
             this.tabPage1.Controls.Add(this.gbLevelAdjustment1);
@@ -149,16 +149,16 @@ namespace FENRETOR
             this.btOK1.Text = "OK";
             this.btOK1.UseVisualStyleBackColor = true;
             // 
-            // cbTwoToneDisplay1
+            // cbFiveToneDisplay1
             // 
-            this.cbTwoToneDisplay1.AutoSize = true;
-            this.cbTwoToneDisplay1.ForeColor = System.Drawing.Color.Blue;
-            this.cbTwoToneDisplay1.Location = new System.Drawing.Point(425, 305);
-            this.cbTwoToneDisplay1.Name = "cbTwoToneDisplay1";
-            this.cbTwoToneDisplay1.Size = new System.Drawing.Size(111, 17);
-            this.cbTwoToneDisplay1.TabIndex = 15;
-            this.cbTwoToneDisplay1.Text = "Five Tone Display";
-            this.cbTwoToneDisplay1.UseVisualStyleBackColor = true;
+            this.cbFiveToneDisplay1.AutoSize = true;
+            this.cbFiveToneDisplay1.ForeColor = System.Drawing.Color.Blue;
+            this.cbFiveToneDisplay1.Location = new System.Drawing.Point(425, 305);
+            this.cbFiveToneDisplay1.Name = "cbFiveToneDisplay1";
+            this.cbFiveToneDisplay1.Size = new System.Drawing.Size(111, 17);
+            this.cbFiveToneDisplay1.TabIndex = 15;
+            this.cbFiveToneDisplay1.Text = "Five Tone Display";
+            this.cbFiveToneDisplay1.UseVisualStyleBackColor = true;
             // 
             // cbBeep1
             // 
@@ -824,7 +824,7 @@ namespace FENRETOR
         private System.Windows.Forms.Button btPrint1;
         private System.Windows.Forms.Button btCancel1;
         private System.Windows.Forms.Button btOK1;
-        private System.Windows.Forms.CheckBox cbTwoToneDisplay1;
+        private System.Windows.Forms.CheckBox cbFiveToneDisplay1;
         private System.Windows.Forms.CheckBox cbBeep1;
         private System.Windows.Forms.CheckBox cbSideTone1;
         private System.Windows.Forms.GroupBox gbLevelAdjustment1;
