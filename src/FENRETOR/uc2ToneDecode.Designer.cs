@@ -60,7 +60,7 @@ namespace FENRETOR
         private System.Windows.Forms.NumericUpDown ncTone21;
         private System.Windows.Forms.ComboBox cbAlertTone1;
         private System.Windows.Forms.Label lbAutoRecordTime1;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox tbSystem1;
         private System.Windows.Forms.Label lbSystem1;
         private System.Windows.Forms.Label lbMS11;
         private System.Windows.Forms.Label lbMS21;
@@ -78,7 +78,7 @@ namespace FENRETOR
             this.lbMS21 = new System.Windows.Forms.Label();
             this.ncAutoRecordTime1 = new System.Windows.Forms.NumericUpDown();
             this.lbAutoRecordTime1 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.tbSystem1 = new System.Windows.Forms.TextBox();
             this.lbSystem1 = new System.Windows.Forms.Label();
             this.lbMS11 = new System.Windows.Forms.Label();
             this.cbAlertTone1 = new System.Windows.Forms.ComboBox();
@@ -168,7 +168,7 @@ namespace FENRETOR
             this.tabPage1.Controls.Add(this.lbMS21);
             this.tabPage1.Controls.Add(this.ncAutoRecordTime1);
             this.tabPage1.Controls.Add(this.lbAutoRecordTime1);
-            this.tabPage1.Controls.Add(this.textBox1);
+            this.tabPage1.Controls.Add(this.tbSystem1);
             this.tabPage1.Controls.Add(this.lbSystem1);
             this.tabPage1.Controls.Add(this.lbMS11);
             this.tabPage1.Controls.Add(this.cbAlertTone1);
@@ -237,12 +237,12 @@ namespace FENRETOR
             this.lbAutoRecordTime1.TabIndex = 52;
             this.lbAutoRecordTime1.Text = "Auto Record Time";
             // 
-            // textBox1
+            // tbSystem1
             // 
-            this.textBox1.Location = new System.Drawing.Point(185, 215);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(100, 20);
-            this.textBox1.TabIndex = 51;
+            this.tbSystem1.Location = new System.Drawing.Point(185, 215);
+            this.tbSystem1.Name = "tbSystem1";
+            this.tbSystem1.Size = new System.Drawing.Size(100, 20);
+            this.tbSystem1.TabIndex = 51;
             // 
             // lbSystem1
             // 
