@@ -119,15 +119,15 @@ namespace FENRETOR
             this.tabPage15 = new System.Windows.Forms.TabPage();
             this.tabPage16 = new System.Windows.Forms.TabPage();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
-            System.Windows.Forms.CheckBox c = new CheckBox();
-            c.AutoSize = true;
-            c.ForeColor = System.Drawing.Color.Blue;
-            c.Location = new System.Drawing.Point(91, 264);
-            c.Name = "cbDecodeLED1";
-            c.Size = new System.Drawing.Size(88, 17);
-            c.TabIndex = 31;
-            c.Text = "Decode LED";
-            c.UseVisualStyleBackColor = true;
+            System.Windows.Forms.CheckBox cbDecodeLED1 = new CheckBox();
+            cbDecodeLED1.AutoSize = true;
+            cbDecodeLED1.ForeColor = System.Drawing.Color.Blue;
+            cbDecodeLED1.Location = new System.Drawing.Point(91, 264);
+            cbDecodeLED1.Name = "cbDecodeLED1";
+            cbDecodeLED1.Size = new System.Drawing.Size(88, 17);
+            cbDecodeLED1.TabIndex = 31;
+            cbDecodeLED1.Text = "Decode LED";
+            cbDecodeLED1.UseVisualStyleBackColor = true;
             
             this.tc2ToneDecode.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -186,7 +186,7 @@ namespace FENRETOR
             this.tabPage1.Controls.Add(this.cbSpare1);
             this.tabPage1.Controls.Add(this.cbClearToRespond1);
             this.tabPage1.Controls.Add(this.cbAudioRecord1);
-            this.tabPage1.Controls.Add(c);
+            this.tabPage1.Controls.Add(cbDecodeLED1);
             this.tabPage1.Controls.Add(this.ncACKDelayTime1);
             this.tabPage1.Controls.Add(this.lbACKDelayTime1);
             this.tabPage1.Controls.Add(this.cbTranspond1);
