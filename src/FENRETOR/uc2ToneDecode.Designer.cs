@@ -39,7 +39,7 @@ namespace FENRETOR
 		private System.Windows.Forms.ToolTip toolTip;
 		private System.Windows.Forms.NumericUpDown ncSpare1;
 		private System.Windows.Forms.Label lbSpare1;
-		private System.Windows.Forms.Label lbAlertTone11;
+		private System.Windows.Forms.Label lbAlertTone1;
 		private System.Windows.Forms.Label lbTone21;
 		private System.Windows.Forms.ComboBox cbResponseType1;
 		private System.Windows.Forms.Label lbResponseType1;
@@ -89,7 +89,7 @@ namespace FENRETOR
             this.btOK1 = new System.Windows.Forms.Button();
             this.ncSpare1 = new System.Windows.Forms.NumericUpDown();
             this.lbSpare1 = new System.Windows.Forms.Label();
-            this.lbAlertTone11 = new System.Windows.Forms.Label();
+            this.lbAlertTone1 = new System.Windows.Forms.Label();
             this.lbTone21 = new System.Windows.Forms.Label();
             this.cbResponseType1 = new System.Windows.Forms.ComboBox();
             this.lbResponseType1 = new System.Windows.Forms.Label();
@@ -179,7 +179,7 @@ namespace FENRETOR
             this.tabPage1.Controls.Add(this.btOK1);
             this.tabPage1.Controls.Add(this.ncSpare1);
             this.tabPage1.Controls.Add(this.lbSpare1);
-            this.tabPage1.Controls.Add(this.lbAlertTone11);
+            this.tabPage1.Controls.Add(this.lbAlertTone1);
             this.tabPage1.Controls.Add(this.lbTone21);
             this.tabPage1.Controls.Add(this.cbResponseType1);
             this.tabPage1.Controls.Add(this.lbResponseType1);
@@ -382,15 +382,15 @@ namespace FENRETOR
             this.lbSpare1.TabIndex = 41;
             this.lbSpare1.Text = "Spare";
             // 
-            // lbAlertTone11
+            // lbAlertTone1
             // 
-            this.lbAlertTone11.AutoSize = true;
-            this.lbAlertTone11.ForeColor = System.Drawing.Color.Blue;
-            this.lbAlertTone11.Location = new System.Drawing.Point(376, 127);
-            this.lbAlertTone11.Name = "lbAlertTone11";
-            this.lbAlertTone11.Size = new System.Drawing.Size(56, 13);
-            this.lbAlertTone11.TabIndex = 39;
-            this.lbAlertTone11.Text = "Alert Tone";
+            this.lbAlertTone1.AutoSize = true;
+            this.lbAlertTone1.ForeColor = System.Drawing.Color.Blue;
+            this.lbAlertTone1.Location = new System.Drawing.Point(376, 127);
+            this.lbAlertTone1.Name = "lbAlertTone1";
+            this.lbAlertTone1.Size = new System.Drawing.Size(56, 13);
+            this.lbAlertTone1.TabIndex = 39;
+            this.lbAlertTone1.Text = "Alert Tone";
             // 
             // lbTone21
             // 
